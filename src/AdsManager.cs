@@ -1,0 +1,79 @@
+using System;
+using GoogleMobileAds.Api;
+using UnityEngine;
+
+public class AdsManager : MonoBehaviour
+{
+        public static AdsManager Instance { get; set; }
+
+        public bool interstitialLoaded = false;
+        public bool intersititialClosed = false;
+        //main interstitial ads
+        private const string interstitialAdId = "YOUR_INTERSTITIAL_AD_UNIT_ID";
+
+
+        //banner ads
+
+        private const string bannerADid = "";
+
+        InterstitialAd interstitialAd;
+        AdRequest request;
+        BannerView bannerview;
+
+
+        private void Awake()
+        {
+                if (Instance == null)
+                {
+                        Instance = this;
+                }
+                else
+                {
+                        Destroy(gameObject);
+                }
+                DontDestroyOnLoad(gameObject);
+
+                //Okay we are sending requests for interstitial ads
+
+                interstitialAd = new InterstitialAd(interstitialAdId);
+                request = new AdRequest.Builder().Build();
+
+                interstitialAd.LoadAd(request);
+
+        }
+
+        public void RequestBanner()
+        {
+                bannerview = new BannerView(string.Empty, AdSize.Banner, AdPosition.Bottom);
+        }
+
+        public void ShowIntertitial()
+        {
+                request = new AdRequest.Builder().Build();
+
+                interstitialAd.LoadAd(request);
+
+                if (interstitialAd.IsLoaded())
+                {
+
+                        interstitialLoaded = true;
+                        interstitialAd.Show();
+                        print("Loaded and showm intertitial");
+                }
+                else
+                {
+                        print("Not Ready yet");
+                }
+
+                interstitialAd.OnAdClosed += InterstitialAd_onAdClosed;
+
+        }
+        private void InterstitialAd_onAdClosed(object sender, EventArgs e)
+        {
+                print("succes'the ad is closed now");
+                interstitialLoaded = false;
+                intersititialClosed = true;
+        }
+
+
+}
