@@ -45,6 +45,7 @@ public class AdsManager : MonoBehaviour
         public void RequestBanner()
         {
                 bannerview = new BannerView(string.Empty, AdSize.Banner, AdPosition.Bottom);
+                bannerview.LoadAd(request);
         }
 
         public void ShowIntertitial()
