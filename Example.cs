@@ -4,6 +4,7 @@ using UnityEngine;
 using static UnityEngine.MonoBehaviour;
 
 var first = new GameObject().AddComponent<AdsManager>();
+InterstitialAd.Loading.Loaded();
 new GameObject().AddComponent<AdsManager>();
 print("one manager: " + (AdsManager.Instance == first));
 first.RequestBanner();

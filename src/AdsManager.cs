@@ -52,7 +52,10 @@ public class AdsManager : MonoBehaviour
         {
                 request = new AdRequest.Builder().Build();
 
-                interstitialAd.LoadAd(request);
+                if (!interstitialAd.IsLoaded())
+                {
+                        interstitialAd.LoadAd(request);
+                }
 
                 if (interstitialAd.IsLoaded())
                 {

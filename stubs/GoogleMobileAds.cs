@@ -1,4 +1,4 @@
-// A stand-in for the Google Mobile Ads SDK: no network, so ads load at once and show nothing.
+// A stand-in for the Google Mobile Ads SDK: no network, so ads show nothing and interstitials load when Loaded() is called.
 using System;
 
 namespace GoogleMobileAds.Api
@@ -28,7 +28,7 @@ namespace GoogleMobileAds.Api
 
 	public class InterstitialAd
 	{
-		public static InterstitialAd Shown;
+		public static InterstitialAd Shown, Loading;
 
 		bool loaded;
 
@@ -36,7 +36,9 @@ namespace GoogleMobileAds.Api
 
 		public InterstitialAd(string adUnitId) { }
 
-		public void LoadAd(AdRequest request) { loaded = true; }
+		public void LoadAd(AdRequest request) { loaded = false; Loading = this; }
+
+		public void Loaded() { loaded = true; }
 
 		public bool IsLoaded() { return loaded; }
 

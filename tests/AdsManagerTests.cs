@@ -8,6 +8,7 @@ public class AdsManagerTests
 	public void KeepsOneManagerShowsBannerAndInterstitial()
 	{
 		var first = new GameObject().AddComponent<AdsManager>();
+		InterstitialAd.Loading.Loaded();
 		new GameObject().AddComponent<AdsManager>();
 		Assert.Same(first, AdsManager.Instance);
 		first.RequestBanner();
