@@ -14,11 +14,11 @@ public class AdsManager : MonoBehaviour
 
         //banner ads
 
-        private const string bannerADid = "";
+        private const string bannerAdId = "";
 
         InterstitialAd interstitialAd;
         AdRequest request;
-        BannerView bannerview;
+        BannerView bannerView;
 
 
         private void Awake()
@@ -44,8 +44,8 @@ public class AdsManager : MonoBehaviour
 
         public void RequestBanner()
         {
-                bannerview = new BannerView(string.Empty, AdSize.Banner, AdPosition.Bottom);
-                bannerview.LoadAd(request);
+                bannerView = new BannerView(string.Empty, AdSize.Banner, AdPosition.Bottom);
+                bannerView.LoadAd(request);
         }
 
         public void ShowIntertitial()
