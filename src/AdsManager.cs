@@ -69,10 +69,10 @@ public class AdsManager : MonoBehaviour
                         print("Not Ready yet");
                 }
 
-                interstitialAd.OnAdClosed += InterstitialAd_onAdClosed;
+                interstitialAd.OnAdClosed += InterstitialAd_OnAdClosed;
 
         }
-        private void InterstitialAd_onAdClosed(object sender, EventArgs e)
+        private void InterstitialAd_OnAdClosed(object sender, EventArgs e)
         {
                 print("succes'the ad is closed now");
                 interstitialLoaded = false;
